@@ -1,0 +1,32 @@
+using System.Diagnostics;
+using System.Runtime.Serialization;
+
+namespace SelleVan.LorvolorBA
+{
+	/// <remarks/>
+	[DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	[System.Runtime.Serialization.DataContractAttribute(Namespace="http://lorvolor.example/ba/")]
+	public class AddFeedbackRequestBody
+	{
+		
+		/// <remarks/>
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+		public string strUserNo;
+		
+		/// <remarks/>
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+		public string strFeedbackContent;
+		
+		public AddFeedbackRequestBody()
+		{
+		}
+		
+		public AddFeedbackRequestBody(string strUserNo, string strFeedbackContent)
+		{
+			this.strUserNo = strUserNo;
+			this.strFeedbackContent = strFeedbackContent;
+		}
+	}
+}
