@@ -82,7 +82,7 @@ namespace SelleVan
         {
             string sql = "SELECT TOP 200 "+
 
-                " a.int_flowID, "+
+                " row_id = a.int_flowID, "+
 
                 " item_no = a.ch_itemno, "+ 
 

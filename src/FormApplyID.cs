@@ -94,7 +94,7 @@ namespace SelleVan
 
 
             // 调用Web Service
-            if (WebServiceClient.AddOperatorApply(oai))
+            if (!WebServiceClient.AddOperatorApply(oai))
             {
                 Utils.ShowErrorDialog("提交公司编号申请失败，请检查网络是否正常");
                 return false;

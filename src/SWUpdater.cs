@@ -4,7 +4,7 @@ namespace SelleVan
 {
     public class SwUpdate
     {
-        public static readonly string SERVER_URL = "http://update.example/BAServer_update/common/"; 
+        public static readonly string SERVER_URL = System.Configuration.ConfigurationManager.AppSettings["UpdateServerURL"] ?? "http://update.example/BAServer_update/common/";
         public static readonly string VERSION_INFO_FILE = "BAServer_version.xml";
 
         public VersionInfo CheckNetworkNewVersion()
@@ -95,5 +95,10 @@ namespace SelleVan
         public static string mVersion = "2.6";                       // 当前版本
         public static string mReleaseDate = "2017-08-29";             // 发布日期
         public static string mSwType = "";                      // 授权形式：中文描述
+
+        public static string mDBServerURL = "";                  // 数据库服务器
+        public static string mDBName = "";                       // 数据库名
+        public static string mDBLoginName = "";                  // 数据库登录名
+        public static string mDBLoginPassword = "";              // 数据库登录密码
     }
 }
