@@ -71,7 +71,7 @@ def find_top_level_word(text, word):
             quoted = not quoted
         elif not quoted:
             depth += {"(": 1, ")": -1}.get(ch, 0)
-            if depth == 0 and re.match(r"\b%s\b" % word, text[i:], re.I) and (i == 0 or not text[i - 1].isalnum()):
+            if depth == 0 and re.match(r"%s\b" % word, text[i:], re.I) and (i == 0 or not re.match(r"\w", text[i - 1])):
                 return i
     return -1
 
