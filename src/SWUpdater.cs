@@ -4,7 +4,7 @@ namespace SelleVan
 {
     public class SwUpdate
     {
-        public static readonly string SERVER_URL = System.Configuration.ConfigurationManager.AppSettings["UpdateServerURL"] ?? "http://update.example/BAServer_update/common/";
+        public static readonly string SERVER_URL = System.Configuration.ConfigurationManager.AppSettings["UpdateServerURL"] ?? "https://update.example/BAServer_update/common/";
         public static readonly string VERSION_INFO_FILE = "BAServer_version.xml";
 
         public VersionInfo CheckNetworkNewVersion()
@@ -43,10 +43,11 @@ namespace SelleVan
             }
         }
 
-        // 从SoftwareVersion节点中提取出所有的数字
+        // 从SoftwareVersion节点中提取出所有的数字，以'.'分段，每段占三位
         private int GetVersionNo(string aVersionNo)
         {
             int result = 0;
+            int part = 0;
             if (string.IsNullOrEmpty(aVersionNo))
                 return 0;
 
@@ -56,18 +57,23 @@ namespace SelleVan
                     try
                     {
                         int j = int.Parse(i.ToString());
-                        if (result == 0)
-                            result = j;
+                        if (part == 0)
+                            part = j;
                         else
-                            result = result * 10 + j;
+                            part = part * 10 + j;
                     }
                     catch (Exception)
                     {
                         return 0;
                     }
                 }
+                else if (i == '.')
+                {
+                    result = result * 1000 + part;
+                    part = 0;
+                }
 
-            return result;
+            return result * 1000 + part;
         }
         /// <summary>
         /// 生成更新Exe的参数

@@ -231,7 +231,7 @@ namespace SelleVan
         {
             if ((value == null) || (value == ""))
                 return false;
-            return Regex.IsMatch(value, @"^[+-]?\d*[.]?\d*$");
+            return Regex.IsMatch(value, @"^[+-]?(\d+[.]?\d*|[.]\d+)$");
         }
 
         // 判读一个字符串是否为整数
@@ -239,7 +239,7 @@ namespace SelleVan
         {
             if ((value == null) || (value == ""))
                 return false;
-            return Regex.IsMatch(value, @"^[+-]?\d*$");
+            return Regex.IsMatch(value, @"^[+-]?\d+$");
         }
 
         // 判断一个字符串是否为无符号数字
@@ -247,7 +247,7 @@ namespace SelleVan
         {
             if ((value == null) || (value == ""))
                 return false;
-            return Regex.IsMatch(value, @"^\d*[.]?\d*$");         
+            return Regex.IsMatch(value, @"^(\d+[.]?\d*|[.]\d+)$");         
         }
 
         // 判断字符串是否为合法电话号码
@@ -287,11 +287,11 @@ namespace SelleVan
             string retStr = p.StandardOutput.ReadToEnd();
             p.Close();
 
-            // 如果 ping 结果含 (0%  loss)，返回 true
-            // 如果 ping 结果含 (100%  loss)，返回 false
-            if (retStr.IndexOf("(0%  loss)") != -1)               
+            // 如果 ping 结果含 (0% loss)，返回 true
+            // 如果 ping 结果含 (100% loss)，返回 false
+            if (retStr.IndexOf("(0% loss)") != -1)               
                 return true;
-            else if (retStr.IndexOf("(100%  loss)") != -1)
+            else if (retStr.IndexOf("(100% loss)") != -1)
                 return false;
             else                                                // 其他情况按网络通畅处理
                 return true;

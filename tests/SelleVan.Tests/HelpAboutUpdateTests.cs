@@ -8,7 +8,7 @@ namespace SelleVan.Tests
     {
         private static readonly VersionInfo Newer = new VersionInfo
         {
-            mVersionNo = "2.7", mReleaseDate = "2018-01-15", mDownLoadUrl = "http://127.0.0.1:8732/SelleVan_2.7.zip",
+            mVersionNo = "2.7", mReleaseDate = "2018-01-15", mDownLoadUrl = "https://localhost:8732/SelleVan_2.7.zip",
             mReleaseNode = "修正上传", mMD5 = "0123abcd", mTotalBytes = "1024"
         };
 
@@ -26,7 +26,7 @@ namespace SelleVan.Tests
         [Fact]
         public void UpdateExeParamText()
         {
-            Assert.Equal("*URL=http://127.0.0.1:8732/SelleVan_2.7.zip*MD5=0123abcd*TOTAL_BYTES=1024*VERSION_NO=2.7" +
+            Assert.Equal("*URL=https://localhost:8732/SelleVan_2.7.zip*MD5=0123abcd*TOTAL_BYTES=1024*VERSION_NO=2.7" +
                 "*RELEASE_DATE=2018-01-15*EXE_NAME=SelleVan.exe", new SwUpdate().GetUpdateExeParam(Newer));
         }
 
@@ -67,6 +67,24 @@ namespace SelleVan.Tests
             var texts = Dialogs.Run(() => Dialogs.Find<Button>(about, "bt_CheckNewVersion").PerformClick());
             Assert.Equal(new[] { "当前版本为最新版本" }, texts);
             about.Close();
+        }
+
+        [Fact]
+        public void NewerMajorVersionIsOfferedOverATwoDigitMinor()
+        {
+            Publish(new VersionInfo { mVersionNo = "3.0" });
+            string installed = SystemParam.mVersion;
+            SystemParam.mVersion = "2.10";
+            try
+            {
+                VersionInfo offered = null;
+                Assert.Empty(Dialogs.Run(() => offered = new SwUpdate().CheckNetworkNewVersion()));
+                Assert.Equal("3.0", offered?.mVersionNo);
+            }
+            finally
+            {
+                SystemParam.mVersion = installed;
+            }
         }
 
         [Fact]

@@ -5,11 +5,26 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using Xunit.Sdk;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: SelleVan.Tests.WithoutWinFormsContext]
 
 namespace SelleVan.Tests
 {
+    /// <summary>
+    /// Under Mono, a web-service call made while WinForms' synchronization context is installed
+    /// now and then waits out its whole timeout; the tests keep xunit's own context instead.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Assembly)]
+    class WithoutWinFormsContextAttribute : BeforeAfterTestAttribute
+    {
+        public override void Before(MethodInfo methodUnderTest)
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+    }
+
     /// <summary>
     /// Answers the modal dialogs that an action opens: message boxes are closed and their texts
     /// returned; any other dialog goes to <c>answer</c>, or is closed.
