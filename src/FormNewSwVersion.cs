@@ -28,7 +28,7 @@ namespace SelleVan
             {
                 label_VersionNo.Text = "版本号："+mVersionInfo.mVersionNo;
                 label_ReleaseDate.Text = "释放日期："+mVersionInfo.mReleaseDate;
-                label_ReleaseNote.Text = "版本描述：\n\r    " + mVersionInfo.mReleaseNode;
+                label_ReleaseNote.Text = "版本描述：\n\r    " + mVersionInfo.mReleaseNote;
             }
         }
         #endregion

@@ -28,7 +28,7 @@ namespace SelleVan
                     versionInfo.mVersionNo = xmlHlp.SelectNodeText("/Params/Param/SoftwareVersion");
                     versionInfo.mReleaseDate = xmlHlp.SelectNodeText("/Params/Param/ReleaseDate");
                     versionInfo.mDownLoadUrl = xmlHlp.SelectNodeText("/Params/Param/DownloadURL");
-                    versionInfo.mReleaseNode = xmlHlp.SelectNodeText("/Params/Param/ReleaseNote");
+                    versionInfo.mReleaseNote = xmlHlp.SelectNodeText("/Params/Param/ReleaseNote");
                     versionInfo.mMD5 = xmlHlp.SelectNodeText("/Params/Param/MD5");
                     versionInfo.mTotalBytes = xmlHlp.SelectNodeText("/Params/Param/TotalBytes");
                     return versionInfo;

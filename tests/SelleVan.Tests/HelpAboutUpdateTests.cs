@@ -9,7 +9,7 @@ namespace SelleVan.Tests
         private static readonly VersionInfo Newer = new VersionInfo
         {
             mVersionNo = "2.7", mReleaseDate = "2018-01-15", mDownLoadUrl = "https://localhost:8732/SelleVan_2.7.zip",
-            mReleaseNode = "修正上传", mMD5 = "0123abcd", mTotalBytes = "1024"
+            mReleaseNote = "修正上传", mMD5 = "0123abcd", mTotalBytes = "1024"
         };
 
         private static void Publish(VersionInfo v)
@@ -19,7 +19,7 @@ namespace SelleVan.Tests
             File.WriteAllText(Path.Combine(dir, "BAServer_version.xml"),
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?><Params><Param><SoftwareVersion>" + v.mVersionNo +
                 "</SoftwareVersion><ReleaseDate>" + v.mReleaseDate + "</ReleaseDate><DownloadURL>" + v.mDownLoadUrl +
-                "</DownloadURL><ReleaseNote>" + v.mReleaseNode + "</ReleaseNote><MD5>" + v.mMD5 +
+                "</DownloadURL><ReleaseNote>" + v.mReleaseNote + "</ReleaseNote><MD5>" + v.mMD5 +
                 "</MD5><TotalBytes>" + v.mTotalBytes + "</TotalBytes></Param></Params>");
         }
 
