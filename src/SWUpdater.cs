@@ -12,16 +12,16 @@ namespace SelleVan
             try
             {
                 XmlHelper xmlHlp = new XmlHelper(SERVER_URL + VERSION_INFO_FILE);
-                string lastestVersion;                              // 最新版本号
+                string latestVersion;                               // 最新版本号
                 string currentVersion;                              // 老版本号
                 int currNo;                                         // 当前版本号数值
                  
                 VersionInfo versionInfo;                            // 最新版本更新版本信息
                 // /解析XML文件，获取最新版本号
-                lastestVersion = xmlHlp.SelectNodeText("/Params/Param/SoftwareVersion");
+                latestVersion = xmlHlp.SelectNodeText("/Params/Param/SoftwareVersion");
                 currentVersion = SystemParam.mVersion;
                 currNo = GetVersionNo(currentVersion);
-                int latestNo = GetVersionNo(lastestVersion);
+                int latestNo = GetVersionNo(latestVersion);
                 if (latestNo > currNo)
                 {
                     versionInfo = new VersionInfo();

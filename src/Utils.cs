@@ -218,7 +218,7 @@ namespace SelleVan
         }
 
         // 取得 dataset 的记录数
-        public static int GetRowCountOfGataSet(DataSet aDS)
+        public static int GetRowCountOfDataSet(DataSet aDS)
         {
             if (aDS == null)
                 return 0;

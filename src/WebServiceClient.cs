@@ -36,13 +36,13 @@ namespace SelleVan
         }
 
         // 第1步：检则用户名和密码是否正确
-        public static string CheckCompanyPassword(String aCompanyId, String aPasswrod)
+        public static string CheckCompanyPassword(String aCompanyId, String aPassword)
         {
             string ret = null;
             try
             {
                 ServiceSoapClient myWs = new ServiceSoapClient();
-                ret = myWs.CheckGroupPassword(aCompanyId, aPasswrod);
+                ret = myWs.CheckGroupPassword(aCompanyId, aPassword);
             }
             catch (Exception e)
             {

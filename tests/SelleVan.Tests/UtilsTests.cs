@@ -89,8 +89,8 @@ namespace SelleVan.Tests
         {
             var ds = new DataSet();
             ds.Tables.Add().Rows.Add();
-            Assert.Equal(1, Utils.GetRowCountOfGataSet(ds));
-            Assert.Equal(0, Utils.GetRowCountOfGataSet(null));
+            Assert.Equal(1, Utils.GetRowCountOfDataSet(ds));
+            Assert.Equal(0, Utils.GetRowCountOfDataSet(null));
         }
 
         [Fact]
