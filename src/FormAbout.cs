@@ -77,7 +77,7 @@ namespace SelleVan
 
                     // The updater must sit next to the running executable. Exit follows at once
                     // and skips form closing handlers.
-                    Process newProcess = Process.Start(Application.StartupPath + "\\BA_Update.exe", strParam);
+                    Process.Start(Application.StartupPath + "\\BA_Update.exe", strParam);
 
 
                     // 关闭当前程序

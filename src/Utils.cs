@@ -16,7 +16,6 @@ namespace SelleVan
         // 检查软件新版本
         public static String CheckNewVersion()
         {
-            String cmdLineString = null;
             SwUpdate swUpdater = new SwUpdate();
             VersionInfo newVersionInfo = swUpdater.CheckNetworkNewVersion();
             if (newVersionInfo != null)
@@ -27,8 +26,7 @@ namespace SelleVan
 
                 if (updateDlg.mReturnValue)
                 {                       // 立即安装升级
-                    cmdLineString = swUpdater.GetUpdateExeParam(newVersionInfo);
-                    return cmdLineString;
+                    return swUpdater.GetUpdateExeParam(newVersionInfo);
                 }
                 else                    // 取消安装升级
                     return null;
